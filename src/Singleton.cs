@@ -1,0 +1,3 @@
+public static class Singleton<T> where T : new() {
+	public static readonly T Instance = new T();
+}
