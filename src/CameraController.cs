@@ -37,16 +37,11 @@ public class CameraController : MonoBehaviour
         MainCamera.SetViewArea(-4f + 1f, 4f + .8f);
         UICamera.depth = 0;
 
-        // The read value is overwritten below, so only the fixed position takes effect.
-        Vector3 pos = MainCamera.transform.localPosition;
-        pos = new Vector3(-14.7f, 0.072f, -.53f);
-        MainCamera.transform.localPosition = pos;
+        MainCamera.transform.localPosition = new Vector3(-14.7f, 0.072f, -.53f);
     }
 
     public void CharacterPanelRoleResetCamera()
     {
-        Vector3 pos = MainCamera.transform.localPosition;
-        pos = new Vector3(0f, 0.072f, -.53f);
-        MainCamera.transform.localPosition = pos;
+        MainCamera.transform.localPosition = new Vector3(0f, 0.072f, -.53f);
     }
 }
