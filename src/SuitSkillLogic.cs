@@ -4,7 +4,7 @@ public class SuitSkillLogic : MonoBehaviour {
 	public static SuitSkillLogic m_pIns = null;
 	int lastHeal;
 	int reviveCounts = 1;
-	int mi = 1;
+	int healDistance = 1;
 	void Awake(){
 		m_pIns = this;
 	}
@@ -23,9 +23,9 @@ public class SuitSkillLogic : MonoBehaviour {
 	}
 
 	public void UseSuitHealHPSkill(int _length){
-		// Heals one point each time the distance crosses a new multiple of mi. Example: mi 50,
+		// Heals one point each time the distance crosses a new multiple of healDistance. Example: healDistance 50,
 		// length 149 gives h 2; it heals only if lastHeal was below 2.
-		int h = _length/mi;
+		int h = _length/healDistance;
 		if(lastHeal<h){
 			lastHeal = h;
 			RoleRunLogic.m_pIns.HealHP(1);
@@ -36,7 +36,7 @@ public class SuitSkillLogic : MonoBehaviour {
 		reviveCounts = 1;
 		lastHeal = 0;
 		if(GameRunningData.m_pIns.HasHealHPBuff()){
-			mi = Singleton<ChangeSuitManager>.Instance.ConfigInfo.SuitConfigInfoMap[GameRunningData.m_pIns.CurHeroType+"_"+2].ConfigValue;
+			healDistance = Singleton<ChangeSuitManager>.Instance.ConfigInfo.SuitConfigInfoMap[GameRunningData.m_pIns.CurHeroType+"_"+2].ConfigValue;
 		}
 	}
 }

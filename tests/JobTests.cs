@@ -63,7 +63,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void HealOncePerMultipleOfMi(){
+	public void HealOncePerHealDistance(){
 		Scene.Load();
 		var suit = SuitSkillLogic.m_pIns;
 		suit.Reset();
